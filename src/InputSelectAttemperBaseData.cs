@@ -144,7 +144,7 @@ namespace MODEL
             /// <param name="IsLeast"></param>
             public InputSelectAttemArea(string Name, string ParentID, string IsLeast)
             {
-                // Arguments are matched by name, not position: the order is Name, ParentID,
+                // Arguments are matched by position: the order is Name, ParentID,
                 // IsLeast, so swapping the two string arguments at a call site compiles but
                 // searches the wrong fields.
                 mName = Name;
